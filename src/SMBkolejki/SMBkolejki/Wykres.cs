@@ -31,7 +31,7 @@ namespace SMBkolejki
             sprawdzMax();
             elementow++;
             suma += i;
-            double sr = suma / elementow;
+            double sr = (double)suma / elementow;
             if (sr > maxWart)
                 maxWart = sr;
             wartosci.Enqueue(sr);

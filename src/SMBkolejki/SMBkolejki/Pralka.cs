@@ -1,0 +1,12 @@
+using System.Drawing;
+
+namespace SMBkolejki
+{
+    public partial class Pralka : Maszyna
+    {
+        public Pralka()
+        {
+            this.BackColor = Color.LightBlue;
+        }
+    }
+}
