@@ -73,7 +73,7 @@ namespace SMBkolejki
             int x = 4;
             foreach (double d in wartosci)
             {
-                g.DrawLine(new Pen(kolorWykresu, 2), x, this.Height - 3, x, (float)(this.Height - 3 - d * maxWys / maxWart));
+                g.DrawLine(new Pen(kolorWykresu, 2), x, this.Height - 3, x, (float)(this.Height - 3 - (maxWart > 0 ? d * maxWys / maxWart : 0)));
                 x += 3;
                 if (x > this.Width - 3)
                     break;
