@@ -107,7 +107,7 @@ namespace SMBkolejki.Tests
 
         [Theory]
         [InlineData("trackBarDlugoscPraniaMin", "trackBarDlugoscPraniaMax", "labelCzasPrania", "pralka1")]
-        [InlineData("trackBarSuczenieMin", "trackBarSuszenieMax", "labelCzasSuszenia", "suszarka1")]
+        [InlineData("trackBarSuszenieMin", "trackBarSuszenieMax", "labelCzasSuszenia", "suszarka1")]
         public void czasPracyMiedzyMinIMax(string min, string max, string etykieta, string maszyna)
         {
             przesun(min, 6);
@@ -157,7 +157,7 @@ namespace SMBkolejki.Tests
             przesun("trackBarDlugoscPraniaMax", 5);
             przesun("trackBarDlugoscPraniaMin", 5);
             przesun("trackBarSuszenieMax", 10);
-            przesun("trackBarSuczenieMin", 10);
+            przesun("trackBarSuszenieMin", 10);
             for (int i = 0; i < 3; i++)
                 klik("button2");
             foreach (string nazwa in new[] { "wykresKolejkaPralki", "wykresKolejkaSuszarki", "wykresDlugoscKolPralki", "wykresDlugoscKolSuszarki" })

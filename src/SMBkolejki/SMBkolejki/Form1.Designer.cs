@@ -48,7 +48,7 @@ namespace SMBkolejki
             this.labelCzasSuszenia = new System.Windows.Forms.Label();
             this.suszarka1 = new SMBkolejki.Suszarka();
             this.suszarka2 = new SMBkolejki.Suszarka();
-            this.trackBarSuczenieMin = new System.Windows.Forms.TrackBar();
+            this.trackBarSuszenieMin = new System.Windows.Forms.TrackBar();
             this.trackBarSuszenieMax = new System.Windows.Forms.TrackBar();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.kolejka3 = new SMBkolejki.Kolejka();
@@ -71,7 +71,7 @@ namespace SMBkolejki
             this.groupBox2.SuspendLayout();
             this.groupBox3.SuspendLayout();
             this.groupBox4.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBarSuczenieMin)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarSuszenieMin)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBarSuszenieMax)).BeginInit();
             this.groupBox5.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.trackBarOdcinekCzasu)).BeginInit();
@@ -232,7 +232,7 @@ namespace SMBkolejki
             this.groupBox4.Controls.Add(this.labelCzasSuszenia);
             this.groupBox4.Controls.Add(this.suszarka1);
             this.groupBox4.Controls.Add(this.suszarka2);
-            this.groupBox4.Controls.Add(this.trackBarSuczenieMin);
+            this.groupBox4.Controls.Add(this.trackBarSuszenieMin);
             this.groupBox4.Controls.Add(this.trackBarSuszenieMax);
             this.groupBox4.Location = new System.Drawing.Point(483, 12);
             this.groupBox4.Name = "groupBox4";
@@ -268,15 +268,15 @@ namespace SMBkolejki
             this.suszarka2.Size = new System.Drawing.Size(74, 58);
             this.suszarka2.TabIndex = 7;
             // 
-            // trackBarSuczenieMin
+            // trackBarSuszenieMin
             // 
-            this.trackBarSuczenieMin.Location = new System.Drawing.Point(11, 19);
-            this.trackBarSuczenieMin.Minimum = 1;
-            this.trackBarSuczenieMin.Name = "trackBarSuczenieMin";
-            this.trackBarSuczenieMin.Size = new System.Drawing.Size(76, 42);
-            this.trackBarSuczenieMin.TabIndex = 13;
-            this.trackBarSuczenieMin.Value = 1;
-            this.trackBarSuczenieMin.Scroll += new System.EventHandler(this.trackBarSuczenieMin_Scroll);
+            this.trackBarSuszenieMin.Location = new System.Drawing.Point(11, 19);
+            this.trackBarSuszenieMin.Minimum = 1;
+            this.trackBarSuszenieMin.Name = "trackBarSuszenieMin";
+            this.trackBarSuszenieMin.Size = new System.Drawing.Size(76, 42);
+            this.trackBarSuszenieMin.TabIndex = 13;
+            this.trackBarSuszenieMin.Value = 1;
+            this.trackBarSuszenieMin.Scroll += new System.EventHandler(this.trackBarSuszenieMin_Scroll);
             // 
             // trackBarSuszenieMax
             // 
@@ -440,7 +440,7 @@ namespace SMBkolejki
             this.groupBox3.ResumeLayout(false);
             this.groupBox4.ResumeLayout(false);
             this.groupBox4.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.trackBarSuczenieMin)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.trackBarSuszenieMin)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBarSuszenieMax)).EndInit();
             this.groupBox5.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.trackBarOdcinekCzasu)).EndInit();
@@ -475,7 +475,7 @@ namespace SMBkolejki
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.GroupBox groupBox4;
         private System.Windows.Forms.Label labelCzasSuszenia;
-        private System.Windows.Forms.TrackBar trackBarSuczenieMin;
+        private System.Windows.Forms.TrackBar trackBarSuszenieMin;
         private System.Windows.Forms.TrackBar trackBarSuszenieMax;
         private System.Windows.Forms.GroupBox groupBox5;
         private Wykres wykresKolejkaPralki;

@@ -68,7 +68,7 @@ namespace SMBkolejki
                     {
                         Klient k = kolejka2.nastepny();
                         wykresKolejkaSuszarki.dodajCzas(k.CzasOczekiwania);
-                        s.Wlacz(k, rnd.Next(trackBarSuczenieMin.Value, trackBarSuszenieMax.Value + 1),
+                        s.Wlacz(k, rnd.Next(trackBarSuszenieMin.Value, trackBarSuszenieMax.Value + 1),
                             kolejka3);
                     }
                     if (!kolejka2.maKlientow())
@@ -102,22 +102,22 @@ namespace SMBkolejki
             labelCzasPrania.Text = "min " + trackBarDlugoscPraniaMin.Value.ToString()
                 + " max " + trackBarDlugoscPraniaMax.Value.ToString();
         }
-        private void trackBarSuczenieMin_Scroll(object sender, EventArgs e)
+        private void trackBarSuszenieMin_Scroll(object sender, EventArgs e)
         {
-            if (trackBarSuczenieMin.Value > trackBarSuszenieMax.Value)
-                trackBarSuszenieMax.Value = trackBarSuczenieMin.Value;
+            if (trackBarSuszenieMin.Value > trackBarSuszenieMax.Value)
+                trackBarSuszenieMax.Value = trackBarSuszenieMin.Value;
             updateCzasSuszeniaLabel();
         }
         private void updateCzasSuszeniaLabel()
         {
-            labelCzasSuszenia.Text = "min " + trackBarSuczenieMin.Value.ToString()
+            labelCzasSuszenia.Text = "min " + trackBarSuszenieMin.Value.ToString()
                  + " max " + trackBarSuszenieMax.Value.ToString();
         }
 
         private void trackBarSuszenieMax_Scroll(object sender, EventArgs e)
         {
-            if (trackBarSuczenieMin.Value > trackBarSuszenieMax.Value)
-                trackBarSuczenieMin.Value = trackBarSuszenieMax.Value;
+            if (trackBarSuszenieMin.Value > trackBarSuszenieMax.Value)
+                trackBarSuszenieMin.Value = trackBarSuszenieMax.Value;
             updateCzasSuszeniaLabel();
         }
 
